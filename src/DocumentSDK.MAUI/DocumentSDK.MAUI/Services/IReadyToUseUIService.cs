@@ -1,0 +1,9 @@
+namespace DocumentSDK.MAUI.Services
+{
+    /// <summary>
+    /// The ready to use UI screens of the SDK.
+    /// </summary>
+    public interface IReadyToUseUIService
+    {
+    }
+}
