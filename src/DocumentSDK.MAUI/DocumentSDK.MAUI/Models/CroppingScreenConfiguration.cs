@@ -43,7 +43,7 @@ namespace DocumentSDK.MAUI
         /// <summary>
         /// Locks the interface rotation to a specific interface rotation (Portrait/LandscapeLeft/LandscapeRight). Some good information there: https://developer.apple.com/documentation/uikit/uiviewcontroller/1621435-supportedinterfaceorientations?language=objc
         /// </summary>
-        public BarcodeSDK.MAUI.Constants.InterfaceOrientation? OrientationLockMode { set; get; }
+        public InterfaceOrientation? OrientationLockMode { set; get; }
 
         /// <summary>
         /// Color of the crop polygon.

@@ -1,6 +1,4 @@
-using BarcodeSDK.MAUI.Constants;
 using Microsoft.Maui.Graphics;
-using DocumentSDK.MAUI.Constants;
 
 namespace DocumentSDK.MAUI
 {

@@ -1,6 +1,5 @@
 using Microsoft.Maui.Graphics;
 using DocumentSDK.MAUI.Models;
-using DocumentSDK.MAUI.Constants;
 
 namespace DocumentSDK.MAUI
 {

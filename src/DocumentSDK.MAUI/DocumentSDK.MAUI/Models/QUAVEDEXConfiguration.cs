@@ -1,4 +1,3 @@
-using System;
 using DocumentSDK.MAUI.Models;
 using DocumentSDK.MAUI.Constants;
 

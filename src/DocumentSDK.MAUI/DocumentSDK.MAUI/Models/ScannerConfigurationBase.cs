@@ -1,7 +1,6 @@
 using DocumentSDK.MAUI.Constants;
 using Microsoft.Maui.Graphics;
 using BarcodeSDK.MAUI.Constants;
-using DocumentSDK.MAUI.Models;
 
 namespace DocumentSDK.MAUI
 {
