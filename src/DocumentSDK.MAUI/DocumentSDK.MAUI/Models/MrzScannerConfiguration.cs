@@ -44,7 +44,7 @@ namespace DocumentSDK.MAUI
         public int? FinderHeight { set; get; }
 
         /// <summary>
-        /// Changes the height of the finder element. Value is relative to device height: 1.0 = full height (only suitable for barcodes!); suggested settings: Barcode-only: 0.3, MRZ: 0.5, full document: 0.8
+        /// Changes the height of the finder element. Value is relative to device width: 1.0 = as high as the device is wide (only suitable for barcodes!); suggested settings: Barcode-only: 0.3, MRZ: 0.5, full document: 0.8
         /// </summary>
         public double? FinderHeightRelativeToDeviceWidth
         {
